@@ -1,0 +1,22 @@
+using Xunit;
+
+public class CountryScreenTests : SceneTest
+{
+	[Fact]
+	public void CanadianDishOpensItsPanelAndBackHidesItWithAnAd()
+	{
+		Scene scene = Build("Canadian");
+		Canadian canadian = (Canadian)scene.script;
+
+		Press(scene, "RMeatPie");
+		Assert.True(canadian.meatPie.activeSelf);
+		Assert.True(canadian.backFromRecepes.activeSelf);
+		Assert.DoesNotContain("interstitial shown", Printed);
+
+		Press(scene, "BackFromRecepes");
+		Assert.False(canadian.meatPie.activeSelf);
+		Assert.False(canadian.backFromRecepes.activeSelf);
+		Assert.True(canadian.canadianRecepes.activeSelf);
+		Assert.Contains("interstitial shown: " + Scene.InterstitialId, Printed);
+	}
+}
