@@ -231,7 +231,7 @@ public class Koren : MonoBehaviour {
 	{
 		countryKoreas.SetActive(false);
 		koreanRecepesPanels.SetActive (true);
-		koreanBBQInspiRib.SetActive (true);
+		koreanBBQGalb.SetActive (true);
 		backFromKooreaa.SetActive (true);
 	}
 	public void TheRealDealKoreanBeefRibs()
@@ -310,7 +310,7 @@ public class Koren : MonoBehaviour {
 	{
 		countryKoreas.SetActive(false);
 		koreanRecepesPanels.SetActive (true);
-		dakDoriTang.SetActive (true);
+		dakdoritangKorean.SetActive (true);
 		backFromKooreaa.SetActive (true);
 		
 	}

@@ -19,4 +19,19 @@ public class CountryScreenTests : SceneTest
 		Assert.True(canadian.canadianRecepes.activeSelf);
 		Assert.Contains("interstitial shown: " + Scene.InterstitialId, Printed);
 	}
+
+	[Fact]
+	public void KoreanGalbiAndDakdoritangOpenTheirOwnPanels()
+	{
+		Scene scene = Build("Koren");
+		Koren koren = (Koren)scene.script;
+
+		Press(scene, "KoreanBBQGalbi");
+		Assert.True(koren.koreanBBQGalb.activeSelf);
+		Assert.False(koren.koreanBBQInspiRib.activeSelf);
+
+		Press(scene, "BackFromKorea", "DakdoritangKoreanSpicyChickenStew");
+		Assert.True(koren.dakdoritangKorean.activeSelf);
+		Assert.False(koren.dakDoriTang.activeSelf);
+	}
 }
