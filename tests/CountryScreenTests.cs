@@ -3,21 +3,36 @@ using Xunit;
 public class CountryScreenTests : SceneTest
 {
 	[Fact]
-	public void CanadianDishOpensItsPanelAndBackHidesItWithAnAd()
+	public void CountryButtonShowsThatCountryAndEscapeReloadsTheScreen()
 	{
-		Scene scene = Build("Canadian");
-		Canadian canadian = (Canadian)scene.script;
+		Scene scene = Build("CountriesRecipies");
+		CountriesRecipies countries = (CountriesRecipies)scene.script;
+		countries.CountryAll.SetActive(true);
 
-		Press(scene, "RMeatPie");
-		Assert.True(canadian.meatPie.activeSelf);
-		Assert.True(canadian.backFromRecepes.activeSelf);
-		Assert.DoesNotContain("interstitial shown", Printed);
+		Press(scene, "ToKoreanRecipes");
+		Assert.Equal(new[] { "toKorea" }, scene.ActiveNames());
 
-		Press(scene, "BackFromRecepes");
-		Assert.False(canadian.meatPie.activeSelf);
-		Assert.False(canadian.backFromRecepes.activeSelf);
-		Assert.True(canadian.canadianRecepes.activeSelf);
-		Assert.Contains("interstitial shown: " + Scene.InterstitialId, Printed);
+		Press(scene, "Escape");
+		Assert.Equal("load scene: CountriesRecipies", Printed.Trim());
+	}
+
+	[Theory]
+	[InlineData("Asian", "CountryAsia", "BeefSamosas", "beefSamosa", "backFromAsea", "BackFromAsia")]
+	[InlineData("Canadian", "canadianRecepes", "RMeatPie", "meatPie", "backFromRecepes", "BackFromRecepes")]
+	[InlineData("Chineese", "countryChinas", "BeefVeg", "beefWithVeg", "backFromChinas", "BackFromChina")]
+	[InlineData("European", "countryEurope", "DobosTorte", "doboTort", "backFromUropes", "BackFromEurope")]
+	[InlineData("French", "countryFrenche", "Ratatouille", "ratatouille", "backFromFrenche", "BackFromFrance")]
+	[InlineData("Indian", "countries", "RAmritsariMurgh", "amritsariMurgh", "backfromIndianRecep", "BackFromIndian")]
+	[InlineData("Italian", "countriesItlains", "KaySpaghettiandLasagna", "kaySpagheti", "backFromItaly", "BackFromItalian")]
+	[InlineData("Japaneese", "countryJapania", "SesameSearedTuna", "sesameSearedTuna", "backFromJapani", "BackFromJapan")]
+	[InlineData("Koren", "countryKoreas", "AwesomeKoreanSteak", "awesomeKoreanSteak", "backFromKooreaa", "BackFromKorea")]
+	[InlineData("Mexican", "countriesMex", "PolloFajitas", "polloFajita", "backFromMexico", "BackfromMexico")]
+	[InlineData("MiddleEast", "countryME", "TUrkishBreads", "turkeshBread", "backfromMidleast", "BackFromME")]
+	[InlineData("Pakistanis", "countries", "RAmritsariMurgh", "amritsariMurgh", "backfromPakRecep", "BackFromPak")]
+	[InlineData("Thai", "countriesThai", "SpicyGarlicandPepperShrimp", "spicyGarlicandPepperShrimp", "backFromThaiees", "BackFromThai")]
+	public void DishOpensItsPanelAndBackHidesItWithAnAd(string script, string list, string dish, string panel, string backButton, string backHandler)
+	{
+		OpenDishAndGoBack(Build(script), list, dish, panel, backButton, backHandler);
 	}
 
 	[Fact]

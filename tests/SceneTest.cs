@@ -1,10 +1,13 @@
 /*
- * Base of the tests: builds a script's scene exactly as the example host does and collects the
- * lines the stand-ins print. The stand-ins hold static state, as Unity's API does, so the tests
- * run one at a time.
+ * Base of the tests: each one starts as a fresh app, builds a script's scene exactly as the
+ * example host does and reads the lines the stand-ins print. The stand-ins hold static state, as
+ * Unity's API does, so the tests run one at a time.
  */
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -16,9 +19,13 @@ public abstract class SceneTest
 	protected SceneTest()
 	{
 		Console.SetOut(output);
+		typeof(admob.Admob).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+		admob_mannager.Instance = null;
 	}
 
 	protected string Printed => output.ToString();
+
+	protected int InterstitialsShown => Printed.Split('\n').Count(line => line.StartsWith("interstitial shown: " + Scene.InterstitialId));
 
 	protected Scene Build(string scriptName)
 	{
@@ -33,5 +40,30 @@ public abstract class SceneTest
 		{
 			Assert.True(scene.Press(action), action);
 		}
+	}
+
+	protected static GameObject Object(Scene scene, string fieldName)
+	{
+		return (GameObject)scene.script.GetType().GetField(fieldName).GetValue(scene.script);
+	}
+
+	/// <summary>
+	/// With the list shown as the scene starts, a dish button hides it and shows the dish panel
+	/// and the back button; the back handler hides both again and shows one interstitial.
+	/// </summary>
+	protected void OpenDishAndGoBack(Scene scene, string list, string dish, string panel, string backButton, string backHandler)
+	{
+		Object(scene, list).SetActive(true);
+
+		Press(scene, dish);
+		Assert.False(Object(scene, list).activeSelf);
+		Assert.True(Object(scene, panel).activeSelf);
+		Assert.True(Object(scene, backButton).activeSelf);
+		Assert.Equal(0, InterstitialsShown);
+
+		Press(scene, backHandler);
+		Assert.False(Object(scene, panel).activeSelf);
+		Assert.False(Object(scene, backButton).activeSelf);
+		Assert.Equal(1, InterstitialsShown);
 	}
 }
