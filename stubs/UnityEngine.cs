@@ -46,6 +46,7 @@ namespace UnityEngine
 
 	public static class PlayerPrefs
 	{
+		// Nothing in src/ stores a value (the ad-removal purchase is not part of it), so keys read 0.
 		static readonly Dictionary<string, int> stored = new Dictionary<string, int>();
 
 		public static int GetInt(string key)
