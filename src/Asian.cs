@@ -53,6 +53,7 @@ public class Asian : MonoBehaviour {
 	public void BackFromAsia()
 	{
 		asianRecipiesPanel.SetActive (true);
+		CountryAsia.SetActive(true);
 		backFromAsea.SetActive (false);
 		beefSamosa.SetActive(false);
 		butterLamb.SetActive(false);

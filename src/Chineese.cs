@@ -34,6 +34,7 @@ public class Chineese : MonoBehaviour
     public void BackFromChina()
     {
         chineseRecepesPanels.SetActive(true);
+        countryChinas.SetActive(true);
         backFromChinas.SetActive(false);
         beefWithVeg.SetActive(false);
         szechwanBeef.SetActive(false);

@@ -54,6 +54,7 @@ public class European : MonoBehaviour
     public void BackFromEurope()
     {
         europeRecepesPanel.SetActive(true);
+        countryEurope.SetActive(true);
         backFromUropes.SetActive(false);
         doboTort.SetActive(false);
         richVienesePotato.SetActive(false);

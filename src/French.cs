@@ -52,6 +52,7 @@ public class French : MonoBehaviour
 
 	public void BackFromFrance(){
 		frenchRecipiesPanel.SetActive (true);
+		countryFrenche.SetActive (true);
 		backFromFrenche.SetActive (false);
 		ratatouille.SetActive (false);
 		roastBlanquet.SetActive (false);

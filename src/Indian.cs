@@ -62,6 +62,7 @@ public class Indian : MonoBehaviour
 	public void BackFromIndian(){
 		backfromIndianRecep.SetActive (false);
 		indianRecepes.SetActive (true);
+		countries.SetActive (true);
 
 		amritsariMurgh.SetActive (false);
 		balinseChick.SetActive (false);

@@ -8,6 +8,7 @@ public class Italian : MonoBehaviour {
 
 		backFromItaly.SetActive(false);
 		italianRecepes.SetActive(true);
+		countriesItlains.SetActive(true);
 		kaySpagheti.SetActive(false);
 		heartyMeatball.SetActive(false);
 		traditionalOsso.SetActive(false);

@@ -6,6 +6,7 @@ public class Japaneese : MonoBehaviour {
 
 	public void BackFromJapan(){
 		japaneeseRecipiesPanel.SetActive (true);
+		countryJapania.SetActive (true);
 		backFromJapani.SetActive (false);
 		sesameSearedTuna.SetActive (false);
 		chickenKatsu.SetActive (false);

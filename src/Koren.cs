@@ -18,15 +18,16 @@ public class Koren : MonoBehaviour {
 	/// </summary>
 	public GameObject countryKoreas, koreanRecepes,koreanRecepesPanels,backFromKooreaa,awesomeKoreanSteak,chapCheeNoodles,koreanMarinatedPork,dolSotBiBimBap,godeungeoJori,dakDoriTang,spicykorChick,braisedSlowCooker,bestKoreanBulgo,authenKorenBulgo,bulgogiBurger,skilletChickBulgo,mooseCloseBulgo,daejiBulgo,bulgoSpicTofuKimchi,veganLoMeKorenTofuBulgo,barbecKorenRibs,kalbiKoreanBBQ,koreanBBQGalb,realDealKoreanBeef,stewedKorean,grilledKoreanbeef,koreanBBQInspiRib,koreanKalbijim,shrimpRiceSoup,koreanBeanCurdMisoSo,koreanstyleSeaweedSo,koreanBeefRibStewGalbi,dakdoritangKorean,maesKimchiStew,galbitangBeefRibSo,budaejigaeKorean;
 	/// <summary>
-	/// Closes whichever dish is open: the container is kept on, the back button and every dish
-	/// panel go off, and only then the ad check runs, so a missing reference above it also prevents
-	/// the ad.
+	/// Closes whichever dish is open: the container is kept on, the country list comes back, the
+	/// back button and every dish panel go off, and only then the ad check runs, so a missing
+	/// reference above it also prevents the ad.
 	/// </summary>
 	public void BackFromKorea()
 	{
 		// Set active rather than left alone, so the container is on even if this runs before any
 		// dish handler has.
 		koreanRecepesPanels.SetActive (true);
+		countryKoreas.SetActive(true);
 		backFromKooreaa.SetActive (false);
 		// Every dish panel is switched off, not only the open one, because the class does not
 		// record which dish was shown; turning off an object that is already inactive has no

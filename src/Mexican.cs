@@ -53,6 +53,7 @@ public class Mexican : MonoBehaviour
 	public void BackfromMexico ()
 	{
 		mexicanRecepes.SetActive (true);
+		countriesMex.SetActive (true);
 		backFromMexico.SetActive (false);
 		polloFajita.SetActive (false);
 		chickLasanga.SetActive (false);

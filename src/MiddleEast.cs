@@ -46,6 +46,7 @@ public class MiddleEast : MonoBehaviour
 	public void BackFromME ()
 	{
 		midleEastRecepesPanels.SetActive (true);
+		countryME.SetActive (true);
 		backfromMidleast.SetActive (false);
 		turkishEggs.SetActive (false);
 		turkeshBread.SetActive (false);

@@ -24,6 +24,7 @@ public class Pakistanis : MonoBehaviour {
 
 		backfromPakRecep.SetActive (false);
 		PakistanRecepes.SetActive (true);
+		countries.SetActive (true);
 		amritsariMurgh.SetActive (false);
 		balinseChick.SetActive (false);
 		bunaKukda.SetActive (false);

@@ -22,6 +22,7 @@ public class Thai : MonoBehaviour {
 
 	public void BackFromThai(){
 		thaiRecepesPanels.SetActive (true);
+		countriesThai.SetActive (true);
 		backFromThaiees.SetActive (false);
 
 		//ThaiPanel

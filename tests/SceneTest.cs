@@ -49,7 +49,8 @@ public abstract class SceneTest
 
 	/// <summary>
 	/// With the list shown as the scene starts, a dish button hides it and shows the dish panel
-	/// and the back button; the back handler hides both again and shows one interstitial.
+	/// and the back button; the back handler hides both again, shows the list once more and shows
+	/// one interstitial.
 	/// </summary>
 	protected void OpenDishAndGoBack(Scene scene, string list, string dish, string panel, string backButton, string backHandler)
 	{
@@ -62,6 +63,7 @@ public abstract class SceneTest
 		Assert.Equal(0, InterstitialsShown);
 
 		Press(scene, backHandler);
+		Assert.True(Object(scene, list).activeSelf);
 		Assert.False(Object(scene, panel).activeSelf);
 		Assert.False(Object(scene, backButton).activeSelf);
 		Assert.Equal(1, InterstitialsShown);
